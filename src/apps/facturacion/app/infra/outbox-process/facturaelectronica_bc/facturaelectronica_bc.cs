@@ -18,11 +18,6 @@ using GeneXus.Http.Client;
 using GeneXus.Db;
 using GeneXus.XML;
 using GeneXus.Search;
-using GeneXus.Programs.general;
-using GeneXus.Programs.dian;
-using GeneXus.Programs.fesimplificado;
-using GeneXus.Programs.contingencia;
-using GeneXus.Programs.emails;
 namespace GeneXus.Programs {
    public partial class facturaelectronica_bc : GXHttpHandler, IGxSilentTrn
    {
@@ -31,6 +26,11 @@ namespace GeneXus.Programs {
          /* Using cursor BC000141 */
          pr_default.execute(39, new Object[] {A1EmpresaId, A2FEFechaAlta, A3FECabId});
          RcdFound73 = 0;
+         ScanKeyLoad0173( ) ;
+      }
+
+      protected void ScanKeyLoad0173( )
+      {
          if ( (pr_default.getStatus(39) != 101) )
          {
             RcdFound73 = 1;
