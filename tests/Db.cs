@@ -11,10 +11,11 @@ static class Db
    public static readonly string Root = Path.GetFullPath( Path.Combine( AppDomain.CurrentDomain.BaseDirectory, "../../../.." ) );
    public static readonly DateTime Day = DateTime.Today.AddDays( -3 );
 
-   // A new database file with the program's schema (when asked) and the given rows; @D stands for Day.
+   // The test's database file, anew, with the program's schema (or DGI's) and the given rows; @D stands for Day.
    public static string Create( bool schema, string sql )
    {
-      string file = Path.Combine( Path.GetTempPath( ), Guid.NewGuid( ) + ".db" );
+      string file = Path.Combine( AppDomain.CurrentDomain.BaseDirectory, schema ? "facturacion.db" : "dgi.db" );
+      File.Delete( file );
       Query( file, ( schema ? File.ReadAllText( Root + "/src/facturacion.sql" ) : "" ) + sql.Replace( "@D", Day.ToString( "\\'yyyy-MM-dd\\'" ) ) );
       return file;
    }
