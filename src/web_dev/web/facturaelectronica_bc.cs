@@ -1379,11 +1379,12 @@ namespace GeneXus.Programs {
         new ParDef("FECabId",GXType.Int64,15,0)
         };
         string cmdBC000129 = "SELECT * FROM [FECabezal] WITH (NOLOCK) WHERE [EmpresaId] = @EmpresaId AND [FEFechaAlta] = @FEFechaAlta AND [FECabId] = @FECabId ORDER BY [EmpresaId], [FEFechaAlta], [FECabId] " ;
-        def = new CursorDef[40] ;
-        def[26] = new CursorDef("BC000128", "SELECT [EmpresaId] FROM [Empresas] WITH (NOLOCK) WHERE [EmpresaId] = @EmpresaId ",true, GxErrorMask.GX_NOMASK, false, this,prmBC000128,1, GxCacheFrequency.OFF ,true,false );
-        def[27] = new CursorDef("BC000129", cmdBC000129,true, GxErrorMask.GX_NOMASK, false, this,prmBC000129,1, GxCacheFrequency.OFF ,true,false );
-        def[28] = new CursorDef("BC000130", "SELECT [EmpresaId], [FEFechaAlta], [FECabId] FROM [FECabezal] WITH (NOLOCK) WHERE [EmpresaId] = @EmpresaId AND [FEFechaAlta] = @FEFechaAlta AND [FECabId] = @FECabId ",true, GxErrorMask.GX_NOMASK, false, this,prmBC000129,1, GxCacheFrequency.OFF ,true,false );
-        def[39] = new CursorDef("BC000141", cmdBC000129,true, GxErrorMask.GX_NOMASK, false, this,prmBC000129,100, GxCacheFrequency.OFF ,true,false );
+        CursorDef[] cursorDef = new CursorDef[40] ;
+        cursorDef[26] = new CursorDef("BC000128", "SELECT [EmpresaId] FROM [Empresas] WITH (NOLOCK) WHERE [EmpresaId] = @EmpresaId ",true, GxErrorMask.GX_NOMASK, false, this,prmBC000128,1, GxCacheFrequency.OFF ,true,false );
+        cursorDef[27] = new CursorDef("BC000129", cmdBC000129,true, GxErrorMask.GX_NOMASK, false, this,prmBC000129,1, GxCacheFrequency.OFF ,true,false );
+        cursorDef[28] = new CursorDef("BC000130", "SELECT [EmpresaId], [FEFechaAlta], [FECabId] FROM [FECabezal] WITH (NOLOCK) WHERE [EmpresaId] = @EmpresaId AND [FEFechaAlta] = @FEFechaAlta AND [FECabId] = @FECabId ",true, GxErrorMask.GX_NOMASK, false, this,prmBC000129,1, GxCacheFrequency.OFF ,true,false );
+        cursorDef[39] = new CursorDef("BC000141", cmdBC000129,true, GxErrorMask.GX_NOMASK, false, this,prmBC000129,100, GxCacheFrequency.OFF ,true,false );
+        def = cursorDef ;
      }
   }
   }
