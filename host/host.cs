@@ -21,7 +21,8 @@ public class host : MarshalByRefObject
 
    public static void Main( string[] args )
    {
-      host web = Create( args.Length > 1 ? args[1] : "src/web_dev/web" );
+      string root = args.Length > 1 ? args[1] : "src/web_dev/web";
+      host web = Create( root );
       HttpListener listener = new HttpListener( );
       listener.Prefixes.Add( "http://127.0.0.1:" + args[0] + "/" );
       listener.Start( );
@@ -30,11 +31,24 @@ public class host : MarshalByRefObject
       {
          HttpListenerContext http = listener.GetContext( );
          byte[] body = new byte[0];
-         if ( http.Request.HttpMethod == "GET" ) body = Encoding.UTF8.GetBytes( web.Get( http.Request.Url.AbsolutePath.Substring( 1 ), http.Request.Url.Query.TrimStart( '?' ) ) );
-         else http.Response.StatusCode = 405;
-         http.Response.ContentType = "text/html; charset=utf-8";
-         http.Response.OutputStream.Write( body, 0, body.Length );
-         http.Response.Close( );
+         try
+         {
+            if ( http.Request.HttpMethod == "GET" ) body = Encoding.UTF8.GetBytes( web.Get( http.Request.Url.AbsolutePath.Substring( 1 ), http.Request.Url.Query.TrimStart( '?' ) ) );
+            else http.Response.StatusCode = 405;
+         }
+         catch ( Exception e )
+         {
+            // The request fails; once ASP.NET has unloaded the application (its web root changed), the next runs in a new one.
+            http.Response.StatusCode = 500;
+            if ( e is AppDomainUnloadedException ) web = Create( root );
+         }
+         try
+         {
+            http.Response.ContentType = "text/html; charset=utf-8";
+            http.Response.OutputStream.Write( body, 0, body.Length );
+            http.Response.Close( );
+         }
+         catch ( Exception ) { http.Response.Abort( ); } // the client has left
       }
    }
 }

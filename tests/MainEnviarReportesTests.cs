@@ -1,4 +1,8 @@
 using System;
+using System.Diagnostics;
+using System.IO;
+using System.Net;
+using System.Threading;
 using Xunit;
 
 public class MainEnviarReportesTests
@@ -52,5 +56,25 @@ public class MainEnviarReportesTests
    {
       Get( activo, sql, "(1, @D, 1, 'R', 101, 'A', 1, 7, 'AE', 0, 100, 0, @D, @D)", dgiRows );
       Assert.Equal( summaries, Db.Query( db, Summaries ) );
+   }
+
+   // The host serves on when ASP.NET unloads the application because its web.config changed.
+   [Fact]
+   public void HostServesOnAfterItsWebConfigChanges( )
+   {
+      string root = Path.Combine( AppDomain.CurrentDomain.BaseDirectory, "web" );
+      Directory.CreateDirectory( root + "/bin" );
+      File.Copy( Db.Root + "/src/web_dev/web/bin/host.exe", root + "/bin/host.exe", true );
+      File.WriteAllText( root + "/web.config", "<configuration/>" );
+      Process web = Process.Start( "mono", root + "/bin/host.exe 8091 " + root );
+      Func<bool> get = ( ) => { try { new WebClient( ).DownloadString( "http://127.0.0.1:8091/web.config" ); return true; } catch ( WebException ) { return false; } };
+      try
+      {
+         for ( int i = 0; i < 50 && !get( ); i++ ) Thread.Sleep( 200 );
+         File.WriteAllText( root + "/web.config", "<configuration />" );
+         for ( int i = 0; i < 50 && get( ); i++ ) Thread.Sleep( 200 );
+         Assert.True( get( ) );
+      }
+      finally { if ( !web.HasExited ) web.Kill( ); }
    }
 }
